@@ -22,7 +22,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         ScriptManager1.RegisterAsyncPostBackControl(Textbox_Courseid);
         // Runs on every request, postbacks included, so the client pageload() script is
         // re-registered after each partial update.
-        ScriptManager.RegisterClientScriptBlock(this, GetType(), "pageload", "pageload()", true);
+        ScriptManager.RegisterClientScriptBlock(this, GetType(), "pageload", "pageload();", true);
 
         //1.传id和name
         Te_id = Request.QueryString["id"];
@@ -33,8 +33,8 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
 
         //2.show gridview by id
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
-        // The grid is bound here before any button handler runs; later DataBind calls in handlers
-        // reuse this table as the data source.
+        // The grid is bound here before any button handler runs; paging reuses this table, and
+        // the handlers that change rows bind a fresh read of it.
         DataTable dataTable = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
        
         GridView_show.DataSource = dataTable;
@@ -54,6 +54,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
         string tc_id = e.CommandArgument.ToString();
         teacher_CourseTableAdapter.DeleteByTc_id(tc_id);
+        GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
         GridView_show.DataBind();
 
     }
@@ -75,7 +76,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
        
         
 
-        ScriptManager.RegisterClientScriptBlock(this, GetType(), "showEdit", "showEdit('" + HttpUtility.JavaScriptStringEncode(dataRow["TC_id"].ToString()) + "','" + HttpUtility.JavaScriptStringEncode(dataRow["Course_id"].ToString()) + "', '" + HttpUtility.JavaScriptStringEncode(dataRow["Mode"].ToString()) + "', '" + HttpUtility.JavaScriptStringEncode(dataRow["Number"].ToString()) + "','"  +  HttpUtility.JavaScriptStringEncode(dataRow["Time"].ToString()) + " ')", true);
+        ScriptManager.RegisterClientScriptBlock(this, GetType(), "showEdit", "showEdit('" + HttpUtility.JavaScriptStringEncode(dataRow["TC_id"].ToString()) + "','" + HttpUtility.JavaScriptStringEncode(dataRow["Course_id"].ToString()) + "', '" + HttpUtility.JavaScriptStringEncode(dataRow["Mode"].ToString()) + "', '" + HttpUtility.JavaScriptStringEncode(dataRow["Number"].ToString()) + "','"  +  HttpUtility.JavaScriptStringEncode(dataRow["Time"].ToString()) + "')", true);
       }
 
     protected void Button_hd1_Command(object sender, CommandEventArgs e)
@@ -94,6 +95,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
             // A non-numeric number box makes Convert.ToInt32 throw inside the try, which shows the
             // failure message.
             teacher_CourseTableAdapter.UpdateByTC_ID(Textbox_Courseid.Text, dataRow["Course_name"].ToString(), DropDownList_mode.SelectedItem.Value, Convert.ToInt32(Textbox_number.Text), Textbox_time.Text, tc_id2);
+            GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
             GridView_show.DataBind();
         }
         catch (Exception ex)
@@ -124,6 +126,8 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         {
             // The last two columns are always written as null.
             teacher_CourseTableAdapter.Insert(Textbox_IDAdd.Text, Textbox_courseidAdd.Text, sc_name, Te_id, Te_name, DropDownList_modeAdd.SelectedItem.Value, Convert.ToInt32(Textbox_numberAdd.Text), Textbox_TimeAdd.Text, null, null);
+            GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
+            GridView_show.DataBind();
         }
         catch (Exception ex)
         {
