@@ -70,8 +70,6 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
        
 
         HiddenField_tcid.Value = dataRow["TC_id"].ToString();
-        // Kept in session because Button_hd1_Command reads the id from there, not from the hidden
-        // field.
         Session["Tc_id"] = dataRow["TC_id"].ToString();
        
         
@@ -82,16 +80,14 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
     protected void Button_hd1_Command(object sender, CommandEventArgs e)
     {
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
-        // Throws if the edit button was never clicked in this session, since only
-        // Button_edit_Command sets this key.
-        string tc_id2 = Session["Tc_id"].ToString();
+        string tc_id2 = HiddenField_tcid.Value;
         string sc_id =Textbox_Courseid.Text;//获得修改课程号
         DataSetTableAdapters.CourseTableAdapter courseTableAdapter = new DataSetTableAdapters.CourseTableAdapter();
-        // This lookup sits outside the try, so an unknown course number raises an exception
-        // instead of showing the failure message.
-        DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
         try
         {
+            // An unknown course number makes Rows[0] throw inside the try, which shows the failure
+            // message.
+            DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
             // A non-numeric number box makes Convert.ToInt32 throw inside the try, which shows the
             // failure message.
             teacher_CourseTableAdapter.UpdateByTC_ID(Textbox_Courseid.Text, dataRow["Course_name"].ToString(), DropDownList_mode.SelectedItem.Value, Convert.ToInt32(Textbox_number.Text), Textbox_time.Text, tc_id2);
@@ -116,14 +112,14 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
     {
         string sc_id = Textbox_courseidAdd.Text;
         DataSetTableAdapters.CourseTableAdapter courseTableAdapter = new DataSetTableAdapters.CourseTableAdapter();
-        DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
-        string sc_name = dataRow["Course_name"].ToString();
-
-
-       
-        DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
         try
         {
+            DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
+            string sc_name = dataRow["Course_name"].ToString();
+
+
+           
+            DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
             // The last two columns are always written as null.
             teacher_CourseTableAdapter.Insert(Textbox_IDAdd.Text, Textbox_courseidAdd.Text, sc_name, Te_id, Te_name, DropDownList_modeAdd.SelectedItem.Value, Convert.ToInt32(Textbox_numberAdd.Text), Textbox_TimeAdd.Text, null, null);
             GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);

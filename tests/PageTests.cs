@@ -53,9 +53,15 @@ public class PageTests(Site site) : IClassFixture<Site>
         page.Post("Textbox_Courseid", "C03", "Textbox_number", "50", "Textbox_time", "周五", "Button_hd1", "保存");
         Assert.Contains("msg('添加成功！')", page.Html);
         Assert.Contains("<td>TC2</td><td>C03</td><td>计算机网络</td><td>必修</td><td>50</td><td>周五</td>", page.Html);
+        // Saved once the session has expired: the page itself names the row being edited.
+        var expired = new Browser(site.Url + "T1") { Html = page.Html };
+        expired.Post("Textbox_number", "51", "Button_hd1", "保存");
+        Assert.Contains("<td>TC2</td><td>C03</td><td>计算机网络</td><td>必修</td><td>51</td><td>周五</td>", expired.Html);
         page.Post("Textbox_Courseid", "C01", "Textbox_number", "x", "Button_hd1", "保存");
         Assert.Contains("msg('添加失败！')", page.Html);
-        Assert.Contains("<td>TC2</td><td>C03</td><td>计算机网络</td><td>必修</td><td>50</td><td>周五</td>", page.Get());
+        page.Post("Textbox_Courseid", "C99", "Textbox_number", "52", "Button_hd1", "保存");
+        Assert.Contains("msg('添加失败！')", page.Html);
+        Assert.Contains("<td>TC2</td><td>C03</td><td>计算机网络</td><td>必修</td><td>51</td><td>周五</td>", page.Get());
     }
 
     [Fact]
@@ -67,6 +73,8 @@ public class PageTests(Site site) : IClassFixture<Site>
         Assert.Contains("msg('添加成功！')", page.Html);
         Assert.Contains("<td>TC11</td><td>C02</td><td>操作系统</td>", page.Html);
         page.Post(add);
+        Assert.Contains("msg('添加失败！')", page.Html);
+        page.Post("Textbox_IDAdd", "TC12", "Textbox_courseidAdd", "C99", "Button_hd2", "添加");
         Assert.Contains("msg('添加失败！')", page.Html);
     }
 }
