@@ -24,14 +24,12 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         // re-registered after each partial update.
         ScriptManager.RegisterClientScriptBlock(this, GetType(), "pageload", "pageload();", true);
 
-        //1.传id和name
         Te_id = Request.QueryString["id"];
         // Read on every request, so add only attributes the course to a teacher while the page
         // address still carries id and name.
         Te_name = Request.QueryString["name"];
        
 
-        //2.show gridview by id
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
         // The grid is bound here before any button handler runs; paging reuses this table, and
         // the handlers that change rows bind a fresh read of it.
@@ -43,10 +41,8 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
 
     protected void GridView_show_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
-        {
-            GridView_show.PageIndex = e.NewPageIndex;
-            GridView_show.DataBind();
-        }
+        GridView_show.PageIndex = e.NewPageIndex;
+        GridView_show.DataBind();
     }
 
     protected void Button_delete_Command(object sender, CommandEventArgs e)
