@@ -33,9 +33,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
         // The grid is bound here before any button handler runs; paging reuses this table, and
         // the handlers that change rows bind a fresh read of it.
-        DataTable dataTable = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
-       
-        GridView_show.DataSource = dataTable;
+        GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
         GridView_show.DataBind();
     }
 
@@ -76,7 +74,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
     protected void Button_hd1_Command(object sender, CommandEventArgs e)
     {
         DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
-        string tc_id2 = HiddenField_tcid.Value;
+        string tc_id = HiddenField_tcid.Value;
         string sc_id =Textbox_Courseid.Text;//获得修改课程号
         DataSetTableAdapters.CourseTableAdapter courseTableAdapter = new DataSetTableAdapters.CourseTableAdapter();
         try
@@ -86,7 +84,7 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
             DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
             // A non-numeric number box makes Convert.ToInt32 throw inside the try, which shows the
             // failure message.
-            teacher_CourseTableAdapter.UpdateByTC_ID(Textbox_Courseid.Text, dataRow["Course_name"].ToString(), DropDownList_mode.SelectedItem.Value, Convert.ToInt32(Textbox_number.Text), Textbox_time.Text, tc_id2);
+            teacher_CourseTableAdapter.UpdateByTC_ID(Textbox_Courseid.Text, dataRow["Course_name"].ToString(), DropDownList_mode.SelectedItem.Value, Convert.ToInt32(Textbox_number.Text), Textbox_time.Text, tc_id);
             GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
             GridView_show.DataBind();
         }
@@ -111,13 +109,12 @@ public partial class Admin_TeacherManage2 : System.Web.UI.Page
         try
         {
             DataRow dataRow = courseTableAdapter.GetDataByCourseID(sc_id).Rows[0];
-            string sc_name = dataRow["Course_name"].ToString();
 
 
            
             DataSetTableAdapters.Teacher_CourseTableAdapter teacher_CourseTableAdapter = new DataSetTableAdapters.Teacher_CourseTableAdapter();
             // The last two columns are always written as null.
-            teacher_CourseTableAdapter.Insert(Textbox_IDAdd.Text, Textbox_courseidAdd.Text, sc_name, Te_id, Te_name, DropDownList_modeAdd.SelectedItem.Value, Convert.ToInt32(Textbox_numberAdd.Text), Textbox_TimeAdd.Text, null, null);
+            teacher_CourseTableAdapter.Insert(Textbox_IDAdd.Text, Textbox_courseidAdd.Text, dataRow["Course_name"].ToString(), Te_id, Te_name, DropDownList_modeAdd.SelectedItem.Value, Convert.ToInt32(Textbox_numberAdd.Text), Textbox_TimeAdd.Text, null, null);
             GridView_show.DataSource = teacher_CourseTableAdapter.GetDataByTe_id(Te_id);
             GridView_show.DataBind();
         }
